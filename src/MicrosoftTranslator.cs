@@ -1,5 +1,4 @@
 using TranslatorService;
-using System.Xml.Serialization;
 
 namespace MicrosoftTranslatorApi
 {
